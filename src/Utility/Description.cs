@@ -29,10 +29,11 @@ namespace Agilent.ModularInstruments.Utility
     /// </summary>
     public static string GetAttribute(Enum e)
     {
-      // e must be a single named member. A combined or undefined value formats as a number or a
-      // list of names, so GetField finds no field.
-      Description[] att = (Description[])e.GetType().GetField(e.ToString()).
-          GetCustomAttributes(typeof(Description), false);
+      // A combined or undefined value formats as a number or a list of names, so GetField finds no
+      // field and the value falls back to that text, like a member without this attribute.
+      FieldInfo field = e.GetType().GetField(e.ToString());
+      Description[] att = field == null ? new Description[0] :
+          (Description[])field.GetCustomAttributes(typeof(Description), false);
       // Members without this attribute fall back to the name the enum formats to.
       if (att.Length == 0)
       {

@@ -13,6 +13,7 @@ namespace Agilent.ModularInstruments.Tests
         {
             Assert.Equal("Auto Trigger on Timeout", Description.GetAttribute(TriggerTimeoutMode.AutoTriggerOnTimeout));
             Assert.Equal("SyncTrig", Description.GetAttribute(TriggerSource.SyncTrig));
+            Assert.Equal("UseJtag, SkipReload", Description.GetAttribute(FpgaUpdateOptionEnum.UseJtag | FpgaUpdateOptionEnum.SkipReload));
         }
 
         [Fact]

@@ -8,9 +8,6 @@ namespace Agilent.ModularInstruments
   /// <summary>
   /// Used while a scenario is being declared through IScenario. Capture IDs from here feed
   /// IDigitizer.GetIQData.
-  /// </summary>
-  [System.Runtime.InteropServices.ComVisible(true), System.Reflection.Obfuscation(Exclude=true)]
-  /// <summary>
   /// Receiver behavior for digitizers, focused on capture declaration.
   /// <remarks>
   /// Ownership : 
@@ -18,6 +15,7 @@ namespace Agilent.ModularInstruments
   ///             If scenario is destroyed, Declare does not throw.
   /// </remarks>
   /// </summary>
+  [System.Runtime.InteropServices.ComVisible(true), System.Reflection.Obfuscation(Exclude=true)]
   public interface IReceiverScenario
   {
     /// <summary>

@@ -8,9 +8,6 @@ namespace Agilent.ModularInstruments
   /// <summary>
   /// Per-entry settings a source adds while a scenario entry is open, between IScenario.AddEntry
   /// and EndEntry.
-  /// </summary>
-  [System.Runtime.InteropServices.ComVisible(true), System.Reflection.Obfuscation(Exclude=true)]
-  /// <summary>
   /// Source behavior for AWG's, focused on :
   ///    - Field Added to the circuit entry to accomodate scenario parameters.
   ///    - Start Trigger control
@@ -21,6 +18,7 @@ namespace Agilent.ModularInstruments
   ///             If scenario is destroyed, setters do throw.
   /// </remarks>
   /// </summary>
+  [System.Runtime.InteropServices.ComVisible(true), System.Reflection.Obfuscation(Exclude=true)]
   public interface ISourceScenario
   {
     /// <summary>
